@@ -1,0 +1,21 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows objective control. It needs a UILabel and a playerstats component on the same GameObject.
+/// </summary>
+public class showobjectivectrl : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start () {
+		UILabel theScore = GetComponent<UILabel>();
+		theScore.text = string.Empty;
+	}	
+	
+	// Update is called once per frame
+	void Update () {
+		
+		UILabel theScore = GetComponent<UILabel>();
+		theScore.text = GetComponent<playerstats>().showObjectivecontrol();
+		
+	}
+}

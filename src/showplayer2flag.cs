@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Loads the flag sprite for player two from Resources every frame.
+/// </summary>
+public class showplayer2flag : MonoBehaviour {
+	
+	
+	// Update is called once per frame
+	void Update () {
+		// Path is "rFlag" plus the flag number; a missing asset clears the sprite.
+		GetComponent<SpriteRenderer>().sprite = Resources.Load("rFlag"+generateplayers.getflag2, typeof(Sprite)) as Sprite;	
+		
+	}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>
+/// Star sprite follows the skill value shown as a number.
+/// </summary>
+public class showplayer3stars : MonoBehaviour {
+	// Update is called once per frame
+	void Update () {
+		// Path is "stars" plus the skill value; a missing asset clears the sprite.
+		GetComponent<SpriteRenderer>().sprite = Resources.Load("stars"+generateplayers.getskillstat3, typeof(Sprite)) as Sprite;	
+		
+	}
+}
