@@ -4,7 +4,7 @@ using UnityEngine;
 /// Pop-up news generator: one routine sets the title and text labels for a random money event and
 /// credits the team, the other sets them for a free-agent rumour.
 /// </summary>
-public class fpsnews : MonoBehaviour {
+public partial class fpsnews : MonoBehaviour {
 	
 	public UILabel popuptitle;
 	public UILabel popuptexten;

@@ -3,6 +3,37 @@ using UnityEngine;
 
 public partial class fpsnews : MonoBehaviour
 {
+	// Fields that the six parts share; the texts are built in them before they reach the labels.
+	public static int triggertopic;
+	public static int transferoffer;
+	public int famatcherliga;
+	public string faranken;
+	public string farollenk;
+	public string fareason;
+	public string fanamnetk;
+	public string myleaguename;
+	public string myteamname;
+	public string myplayer;
+	public string myplayer1;
+	public string myplayer2;
+	public string player2;
+	public string player3;
+	public string player4;
+	public string player5;
+	public string team1;
+	public string team2;
+	public string team4;
+	public string team8;
+	public string roletrait;
+	public string besluttext;
+	public string checkyour;
+	public string prospelarenamn;
+	public string eplayer1lead;
+	public string eplayer2lead;
+	public string eplayer3lead;
+	public string eplayer4lead;
+	public string eplayer5lead;
+
 	/// <summary>
 	/// Fills the news popup for a free-agent signing. fpsnews.triggertopic picks the signing team:
 	/// 1 is the player's own team and 2 to 6 are otherteam2 to otherteam6. Any other value leaves

@@ -38,7 +38,7 @@ public class gearupgrades : MonoBehaviour {
 			notunlocked3.SetActive(true);
 		}
 		
-		if (gamewalker.fans > 799 && streamlevel.streamlvl > 4 && gamewalker.rankscore >= 150 && gamewalker.rankscore <= 15999)
+		if (gamewalker.fans > 799 && streamlevel.streamxp > 4 && gamewalker.rankscore >= 150 && gamewalker.rankscore <= 15999)
 		{
 			youown1.SetActive(true);
 			youown2.SetActive(true);
@@ -51,7 +51,7 @@ public class gearupgrades : MonoBehaviour {
 	
 		// rankscore 149 is excluded by both the < 149 check and the >= 150 check, so it unlocks
 		// nothing.
-		if (gamewalker.fans > 1999 && streamlevel.streamlvl > 9 && gamewalker.rankscore < 149)
+		if (gamewalker.fans > 1999 && streamlevel.streamxp > 9 && gamewalker.rankscore < 149)
 		{
 			youown1.SetActive(true);
 			youown2.SetActive(true);

@@ -104,11 +104,11 @@ public class seasongames : MonoBehaviour {
 	void spelamatcherna(){
 		// Setting checkifplayed first blocks playgames from starting another match this round.
 		checkifplayed = 1;
-		if (gamesim2.winorlosegame == 1){
+		if (gamesim2.winorloss == 2){
 			match1 = 1;
 		}
-		// If winorlosegame is neither 0 nor 1, match1 keeps its value from the last round.
-		if (gamesim2.winorlosegame == 0){
+		// If winorloss is neither 2 (win) nor 1 (loss), match1 keeps its value from the last round.
+		if (gamesim2.winorloss == 1){
 			match1 = 2;
 		}
 

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// How far research track B has come.
+/// </summary>
+public class buyresearchB : MonoBehaviour {
+
+	public static int progressB;
+}
