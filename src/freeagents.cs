@@ -150,9 +150,8 @@ public class freeagents : MonoBehaviour {
 				faskillstat1 = Random.Range(60,92);
 				faskillstat5 = Random.Range(50,70);
 
-				// This case sets class 10 but not class 1 or 5, so those stay 0 and load
-				// "klassico0".
-				faclass10 = Random.Range(1,6);
+				faclass1 = Random.Range(1,6);
+				faclass5 = Random.Range(1,6);
 
 				// Flags are 1 to 26 and avatars are 1 to 38, both upper bounds exclusive.
 				faflag1 = Random.Range(1,27);
