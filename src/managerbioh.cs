@@ -48,10 +48,8 @@ public class managerbioh : MonoBehaviour {
 			// Counts half of all games as wins, using integer division. For example, 7 games gives
 			// 3 wins.
 			biohalfwins = biogamespl / 2;	//How many wins they had cuz all player matches played is wins + loses
-				// Lower rankscore means a higher tier. A rankscore of exactly 149 matches no
-				// branch, so rememberhow and biorep keep their earlier values, or null the first
-				// time.
-				if (gamewalker.rankscore < 149) 	//Manager was very profesional player
+				// Lower rankscore means a higher tier.
+				if (gamewalker.rankscore < 150) 	//Manager was very profesional player
 				{
 				rememberhow = "In his player career he was platinum ranked\namong one of the best players in\nthe world with over " + biohalfwins + " ranked wins" +"\n\nHe is famous worldwide among eSport fans\n";
 				biorep = "eSports Legend";
