@@ -22,8 +22,9 @@ namespace UnityEngine {
 		public static readonly Dictionary<int, string> levels = new Dictionary<int, string>();
 		public static string dataPath = Path.Combine(AppContext.BaseDirectory, "data");
 
-		// Starts afresh in the given scene: no objects, no coroutines, time 0.
+		// Starts afresh in the given scene: the last scene's objects unloaded (OnDisable), no coroutines, time 0.
 		public static void Open(int index, string sceneName) {
+			foreach (GameObject go in scene.ToArray()) go.SetActive(false);
 			scene.Clear();
 			routines.Clear();
 			doomed.Clear();
