@@ -220,19 +220,34 @@ public class fobaleague : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// careerligan's rule: a team's rank is the number of teams with strictly fewer points, so tied
-	/// teams share a rank and the ranks above them stay free.
+	/// careerligan's rule: a team's rank is the number of teams with strictly fewer points; then, in
+	/// team order, a team that shares its rank moves up until no other team holds it, so the ranks
+	/// 0 to 7 are each held once and team 1 wins its ties.
 	/// </summary>
 	void fixaliga () {
 		int[] points = { fobateam1points, fobateam2points, fobateam3points, fobateam4points, fobateam5points, fobateam6points, fobateam7points, fobateam8points };
-		fobateam1rank = below (points, fobateam1points);
-		fobateam2rank = below (points, fobateam2points);
-		fobateam3rank = below (points, fobateam3points);
-		fobateam4rank = below (points, fobateam4points);
-		fobateam5rank = below (points, fobateam5points);
-		fobateam6rank = below (points, fobateam6points);
-		fobateam7rank = below (points, fobateam7points);
-		fobateam8rank = below (points, fobateam8points);
+		int[] ranks = new int[8];
+		for (int i = 0; i < 8; i++) {
+			ranks[i] = below (points, points[i]);
+		}
+		for (int i = 0; i < 8; i++) {
+			while (shared (ranks, i)) { ranks[i]++; }
+		}
+		fobateam1rank = ranks[0];
+		fobateam2rank = ranks[1];
+		fobateam3rank = ranks[2];
+		fobateam4rank = ranks[3];
+		fobateam5rank = ranks[4];
+		fobateam6rank = ranks[5];
+		fobateam7rank = ranks[6];
+		fobateam8rank = ranks[7];
+	}
+
+	static bool shared (int[] ranks, int team) {
+		for (int i = 0; i < ranks.Length; i++) {
+			if (i != team && ranks[i] == ranks[team]) { return true; }
+		}
+		return false;
 	}
 
 	static int below (int[] points, int mine) {
