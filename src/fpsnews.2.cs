@@ -14,6 +14,8 @@ void teamtalks()
 	// The title is set before any branch runs, so it changes even when no message case is picked.
 	popuptitle.text = "Recent discussions in the gaminghouse";
 	
+	rosternames();
+
 	// The integer Random.Range excludes its upper bound, so this gives 1 to 5, one value for each
 	// of the five player slots.
 	int newrndplayer2 = Random.Range(1, 6);

@@ -12,6 +12,8 @@ public partial class fpsnews : MonoBehaviour
 	/// </summary>
 	void playerconcerns()
 	{
+		rosternames();
+
 		// Unity's integer Random.Range excludes the upper bound, so this picks 1 to 5, one value
 		// for each of player1 to player5.
 		int spelareny = Random.Range (1, 6);

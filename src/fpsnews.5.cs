@@ -169,6 +169,7 @@ public partial class fpsnews : MonoBehaviour {
 		sponsornamnet1 = Nicknames.NickName();
 		// Built before the event roll so every sponsorship text below can use it.
 		sponsornamnet3 = sponsornamnet1 + " " + sponsornamnet2 ;
+		rosternames();
 		//money donation
 		int mdr = Random.Range(1,27);
 		// Branches 1 to 4 differ only in the donation range. For example, Range(20,200) gives 20
@@ -329,7 +330,6 @@ public partial class fpsnews : MonoBehaviour {
 			int c15 = Random.Range(1000,2000);
 			gamewalker.cash += c15;
 			popuptitle.text = "Huge fan donation";
-			// player1 is only read here, so the name shown is its current value.
 			popuptexten.text = "A wellknown hockeyplayer is a fan to our team\nhe wanted " + player1 +  " to \ngive him lessons for " + c15 + " credits";	
 		}
 		if ( mdr == 22 )

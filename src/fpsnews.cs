@@ -34,6 +34,16 @@ public partial class fpsnews : MonoBehaviour
 	public string eplayer4lead;
 	public string eplayer5lead;
 
+	// player1 to player5 name the team's five players, read from the roster when a routine needs them.
+	private void rosternames()
+	{
+		this.player1 = Teammembers.tmnick1;
+		this.player2 = Teammembers.tmnick2;
+		this.player3 = Teammembers.tmnick3;
+		this.player4 = Teammembers.tmnick4;
+		this.player5 = Teammembers.tmnick5;
+	}
+
 	/// <summary>
 	/// Fills the news popup for a free-agent signing. fpsnews.triggertopic picks the signing team:
 	/// 1 is the player's own team and 2 to 6 are otherteam2 to otherteam6. Any other value leaves
