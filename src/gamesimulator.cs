@@ -130,7 +130,7 @@ public class gamesimulator : MonoBehaviour {
 	private static int myassists;
 	
 	/// <summary>
-	/// Set by getfinalscore. Whoever wins the match ends on 16 in almost every branch.
+	/// Set by getfinalscore. Whoever wins the match ends on 16.
 	/// </summary>
 	private int myrounds;
 	private int enemyrounds;
@@ -6962,7 +6962,7 @@ public class gamesimulator : MonoBehaviour {
 				enemyrounds = 6;
 				}
 			if(roundsroll == 4) {
-				myrounds = 15;
+				myrounds = 16;
 				enemyrounds = 7;
 				}
 			if(roundsroll == 5) {
