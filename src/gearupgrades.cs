@@ -49,9 +49,7 @@ public class gearupgrades : MonoBehaviour {
 
 		}
 	
-		// rankscore 149 is excluded by both the < 149 check and the >= 150 check, so it unlocks
-		// nothing.
-		if (gamewalker.fans > 1999 && streamlevel.streamxp > 9 && gamewalker.rankscore < 149)
+		if (gamewalker.fans > 1999 && streamlevel.streamxp > 9 && gamewalker.rankscore < 150)
 		{
 			youown1.SetActive(true);
 			youown2.SetActive(true);

@@ -164,9 +164,8 @@ public class streamsurvival : MonoBehaviour {
 		yield return new WaitForSeconds(1.5f);
 		
 		Instantiate (Resources.Load ("20"));
-		// Reuses bonus1 for storage and multiplier4 for the amount.
-		Bonuslabel.bonus1 = gamewalker.fans * multiplier4 / 40;
-		gamewalker.cash = gamewalker.cash + Bonuslabel.bonus1;
+		Bonuslabel.bonus4 = gamewalker.fans * multiplier4 / 40;
+		gamewalker.cash = gamewalker.cash + Bonuslabel.bonus4;
 		progress90.SetActive(false);
 		progress100.SetActive(true);
 		foba5.SetActive(false);
