@@ -5,10 +5,6 @@ using Xunit;
 // C6 role, C7 champion pool, C8 stream, C9 profile, C10 attribute points.
 public class CareerPlayTests {
 
-	public CareerPlayTests() {
-		foreach (GameObject go in Host.Objects) go.SetActive(false);
-	}
-
 	static Component Spawn(Type script, params Type[] with) {
 		return (Component)typeof(Host).GetMethod("Spawn").MakeGenericMethod(script).Invoke(null, new object[] { with });
 	}

@@ -5,10 +5,6 @@ using Xunit;
 public class MatchTests {
 
 	// The last test's objects leave the scene as a level load would (OnDisable drops the static events).
-	public MatchTests() {
-		foreach (GameObject go in Host.Objects) go.SetActive(false);
-	}
-
 	// The career scene's day walker, past the new-career set-up, with no career screen pending.
 	internal static gamewalker Walker() {
 		gamewalker.activatewelcome = 1;
