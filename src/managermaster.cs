@@ -109,7 +109,7 @@ public class managermaster : MonoBehaviour
 			besluttitle = "Accept transferoffer?";
 			besluttopic = "Sell " + Teammembers.tmnick3 + " to " + otherteam4 + " for " + fpsnews.transferoffer;
 			concerntitle = "Staff advice";
-			concerntopic = Teammembers.tmnick2 + " is our best player, he is worth alot more";
+			concerntopic = Teammembers.tmnick3 + " is our best player, he is worth alot more";
 			concernadvice = "I recommend that you not sell, we need this player in the team";			
 		}
 		
@@ -253,7 +253,7 @@ public class managermaster : MonoBehaviour
 			besluttitle = "Confirm transfer?";
 			besluttopic = "Sell " + Teammembers.tmnick1 + " to TryHardMid for " + fpsnews.transferoffer;
 			concerntitle = "Staff advice";
-			concerntopic = Teammembers.tmnick2 + " is our best player, we cant lose him now";
+			concerntopic = Teammembers.tmnick1 + " is our best player, we cant lose him now";
 			concernadvice = "I recommend that you not sell, the team need this player";			
 		}
 

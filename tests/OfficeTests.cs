@@ -343,6 +343,22 @@ public class OfficeTests {
 		Assert.Equal("I recommend you do not renew this players contract", desk.hconcernadvice.text);
 	}
 
+	// M10: a transfer decision's staff advice speaks of the player to be sold.
+	[Theory]
+	[InlineData(2, "Bee")]
+	[InlineData(3, "Cid")]
+	[InlineData(19, "Ace")]
+	public void TransferAdviceNamesThePlayerSold(int besluttyp, string sold) {
+		Host.Open(5, "Office");
+		Teammembers.tmnick1 = "Ace";
+		Teammembers.tmnick2 = "Bee";
+		Teammembers.tmnick3 = "Cid";
+		managermaster.besluttyp = besluttyp;
+		managermaster desk = Host.Spawn<managermaster>();
+		Assert.StartsWith("Sell " + sold, desk.hbesluttopic.text);
+		Assert.StartsWith(sold + " is our best player", desk.hconcerntopic.text);
+	}
+
 	// M10: the profile's reputation follows the player career's rank score; no career, a rookie.
 	[Theory]
 	[InlineData(0, 100, "Rookie")]
