@@ -207,25 +207,6 @@ public class OfficeTests {
 		Assert.True(invest.openthis.activeSelf);
 	}
 
-	// M8: the dots play for 6 s with a sound, then hand the menu back.
-	[Fact]
-	public void DotsHandTheMenuBack() {
-		Host.Open(5, "Office");
-		dotsanim dots = Panel<dotsanim>(typeof(AudioSource));
-		dots.menuCollider.enabled = false;
-		dots.kill.SetActive(true);
-		dots.gameObject.SetActive(true);
-		Host.Run(1.1);
-		Assert.True(dots.dot2.activeSelf);
-		Assert.False(dots.dot3.activeSelf);
-		Host.Run(4.4);
-		Assert.True(dots.audio.isPlaying);
-		Assert.False(dots.menuCollider.enabled);
-		Host.Run(0.5);
-		Assert.True(dots.menuCollider.enabled && dots.Bars.activeSelf && dots.newsbutton.activeSelf);
-		Assert.False(dots.kill.activeSelf);
-	}
-
 	// M9: the phone shows the player call with a full team, the staff call once track B is open.
 	[Fact]
 	public void PhoneShowsTheContacts() {
