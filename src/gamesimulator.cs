@@ -175,6 +175,8 @@ public class gamesimulator : MonoBehaviour {
 	private static int epointsgain1;
 	private static int epointsgain2;
 	private static int epointsgain3;
+	private static int rankscoregain1;
+	private static int rankscoregain2;
 	
 	
 	/// <summary>
@@ -862,10 +864,17 @@ public class gamesimulator : MonoBehaviour {
 			}
 		}
 
+	/// <summary>
+	/// A lower rankscore is a better rank: a medium match climbs 50 to 199, a great one 200 to 399.
+	/// </summary>
 	void giverankscore1 () {
+		rankscoregain1 = UnityEngine.Random.Range(50, 200);
+		gamewalker.rankscore = gamewalker.rankscore - rankscoregain1;
 		}
 
 	void giverankscore2 () {
+		rankscoregain2 = UnityEngine.Random.Range(200, 400);
+		gamewalker.rankscore = gamewalker.rankscore - rankscoregain2;
 		}
 
 	

@@ -42,14 +42,16 @@ public class MatchTests {
 	}
 
 	// C3: the pre-game screen, then Gamestart plays the match for 10 s and pays the tier of gameSim.
+	// A lower rank score is a better rank: it climbs 50-199 after gameSim 2 and 200-399 after gameSim 3.
 	[Theory]
-	[InlineData(1, 1, 1, 4, 0, 2, 0, 4, 15, 0)]
-	[InlineData(1, 2, 5, 7, 3, 5, 6, 11, -1, 3)]
-	[InlineData(1, 3, 8, 10, 6, 9, 13, 24, 5, 6)]
-	[InlineData(2, 1, 1, 4, 0, 2, 0, 4, 15, 0)]
-	[InlineData(2, 3, 8, 10, 6, 9, 13, 24, 5, 6)]
-	public void PlayAMatch(int careerplay, int sim, int low, int high, int pmin, int pmax, int fmin, int fmax, int rage, int exp) {
+	[InlineData(1, 1, 1, 4, 0, 2, 0, 4, 15, 0, 0, 0)]
+	[InlineData(1, 2, 5, 7, 3, 5, 6, 11, -1, 3, 50, 199)]
+	[InlineData(1, 3, 8, 10, 6, 9, 13, 24, 5, 6, 200, 399)]
+	[InlineData(2, 1, 1, 4, 0, 2, 0, 4, 15, 0, 0, 0)]
+	[InlineData(2, 3, 8, 10, 6, 9, 13, 24, 5, 6, 200, 399)]
+	public void PlayAMatch(int careerplay, int sim, int low, int high, int pmin, int pmax, int fmin, int fmax, int rage, int exp, int rmin, int rmax) {
 		gamesimulator g = Match(careerplay, sim, 21);
+		gamewalker.rankscore = 50000;
 		showbuttong show = Host.Spawn<showbuttong>(typeof(Collider));
 		startsimgame start = StartButton(g);
 		Host.Click(show);
@@ -73,6 +75,7 @@ public class MatchTests {
 		Assert.Equal(gamewalker.rage == 15, g.loss.activeSelf);
 		Assert.Equal(gamewalker.rage == 5, g.win.activeSelf);
 		Assert.Equal(40 + exp, playerstats.champion2p);
+		Assert.InRange(50000 - gamewalker.rankscore, rmin, rmax);
 		UILabel kills = careerplay == 1 ? g.mykillstext : g.fpskills;
 		Assert.Equal(gamesimulator.GetKills().ToString(), kills.text);
 		Assert.Equal(gamesimulator.GetAssists().ToString(), (careerplay == 1 ? g.myassiststext : g.fpsassists).text);
