@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Each player's contract: days to expiry, the contract flag and the new salary asked.
+/// Each player's contract: its length in days (contractexp), the days served (contractp; contractsholder
+/// shows contractexp - contractp as the days left) and the new salary asked.
 /// </summary>
 public class checkcontracts : MonoBehaviour {
 

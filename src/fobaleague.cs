@@ -222,7 +222,8 @@ public class fobaleague : MonoBehaviour {
 	/// <summary>
 	/// careerligan's rule: a team's rank is the number of teams with strictly fewer points; then, in
 	/// team order, a team that shares its rank moves up until no other team holds it, so the ranks
-	/// 0 to 7 are each held once and team 1 wins its ties.
+	/// 0 to 7 are each held once. Between two tied teams the earlier one moves up; with three or
+	/// more the order follows those moves (points 3,6,6,3,0,0,3,3 give ranks 3,7,6,4,1,0,5,2).
 	/// </summary>
 	void fixaliga () {
 		int[] points = { fobateam1points, fobateam2points, fobateam3points, fobateam4points, fobateam5points, fobateam6points, fobateam7points, fobateam8points };
