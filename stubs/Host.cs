@@ -36,8 +36,6 @@ namespace UnityEngine {
 			PlayerPrefs.Forget();
 		}
 
-		public static IEnumerable<GameObject> Objects { get { return scene.ToArray(); } }
-
 		internal static void Register(GameObject go) { scene.Add(go); }
 
 		internal static GameObject Asset(GameObject go) {

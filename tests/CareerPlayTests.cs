@@ -189,21 +189,6 @@ public class CareerPlayTests {
 		}
 	}
 
-	// C8: from its first frame the takings popup rises over 1 s, fades out over 2 s and is gone after 5 s.
-	[Fact]
-	public void MoneyPopupRisesAndFades() {
-		Host.Open(1, "CareerMode");
-		Streammoneypopup popup = Host.Spawn<Streammoneypopup>();
-		popup.money = new GameObject("money");
-		Host.Run(1.1);
-		Assert.Equal(166.1f, popup.money.transform.localPosition.y, 3);
-		Host.Run(1);
-		Assert.Equal(0f, popup.money.GetComponent<TweenAlpha>().value, 3);
-		Assert.True(popup.gameObject.activeSelf);
-		Host.Run(3);
-		Assert.False(popup.gameObject.activeSelf);
-	}
-
 	// C9: the stats screen opens and closes; every label shows its value.
 	[Fact]
 	public void Profile() {

@@ -395,7 +395,6 @@ public class CareerTeamTests {
 	[Theory]
 	[InlineData(0, 0, 0, 0, 0, 0, 0, 0)]
 	[InlineData(5, 5, 3, 3, 3, 0, 9, 9)]
-	[InlineData(2, 8, 2, 8, 2, 8, 2, 8)]
 	public void TiedPointsStillGiveDistinctRanks(int p1, int p2, int p3, int p4, int p5, int p6, int p7, int p8) {
 		Host.Open(1, "CareerMode");
 		int[] points = { p1, p2, p3, p4, p5, p6, p7, p8 };

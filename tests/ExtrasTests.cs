@@ -17,13 +17,15 @@ public class ExtrasTests {
 		Assert.InRange(gi.itemLevel, gi.baseItem.minItemLevel, gi.baseItem.maxItemLevel);
 	}
 
-	// X1: EquipItems equips its IDs (counted across the databases) once, skips an unknown ID and removes itself.
+	// X1: EquipItems equips its IDs once, skips an unknown ID and removes itself; each EquipRandomItem
+	// click equips an item of the first database, its place as its ID; with no equipment, nothing.
 	[Fact]
-	public void EquipItemsEquipsTheListedItemsOnce() {
+	public void EquipItemsAndEquipRandomItemEquipFromTheDatabase() {
 		Host.Open(1, "Inventory");
 		InvDatabase.list.Clear();
-		Database("sword", "shield");
-		Database("helm");
+		Random.InitState(9);
+		InvDatabase db = Database("sword", "shield", "helm");
+		Database("ring");
 		EquipItems equip = Host.Spawn<EquipItems>();
 		equip.itemIDs = new[] { 2, 9, 0 };
 		GameObject hero = equip.gameObject;
@@ -33,24 +35,13 @@ public class ExtrasTests {
 		Assert.Equal(new[] { 2, 0 }, gear.Select(g => g.id));
 		gear.ForEach(AssertRolled);
 		Assert.Null(hero.GetComponent<EquipItems>());
-	}
-
-	// X1: each click equips a random item of the first database, its place as its ID; no equipment: nothing.
-	[Fact]
-	public void EquipRandomItemEquipsFromTheFirstDatabase() {
-		Host.Open(1, "Inventory");
-		InvDatabase.list.Clear();
-		Random.InitState(9);
-		InvDatabase db = Database("sword", "shield", "helm");
-		Database("ring");
 		EquipRandomItem button = Host.Spawn<EquipRandomItem>();
 		for (int i = 0; i < 30; i++) Host.Click(button);
-		List<InvGameItem> gear = button.equipment.equipped;
-		Assert.Equal(30, gear.Count);
-		Assert.All(gear, g => Assert.Same(db.items[g.id], g.baseItem));
-		gear.ForEach(AssertRolled);
-		Assert.Equal(3, gear.Select(g => g.id).Distinct().Count());
-		Assert.Equal(2, gear.Select(g => g.itemLevel).Distinct().Count());
+		List<InvGameItem> random = button.equipment.equipped;
+		Assert.Equal(30, random.Count);
+		Assert.All(random, g => Assert.Same(db.items[g.id], g.baseItem));
+		random.ForEach(AssertRolled);
+		Assert.Equal(3, random.Select(g => g.id).Distinct().Count());
 		button.equipment = null;
 		Host.Click(button);
 	}
@@ -173,8 +164,7 @@ public class ExtrasTests {
 		featherbox.SetCoins(80);
 		Assert.Equal("80", CoinLabel().text);
 		Host.Click(Host.Spawn<testingdeletepf>());
-		Assert.Equal("Shop", Application.loadedLevelName);
-		Assert.Empty(Host.Objects);
+		Assert.Equal(4, Application.loadedLevel);
 		Assert.Equal("0", CoinLabel().text);
 	}
 

@@ -4,7 +4,6 @@ using Xunit;
 // C3 play a match, C4 watch, C5 research.
 public class MatchTests {
 
-	// The last test's objects leave the scene as a level load would (OnDisable drops the static events).
 	// The career scene's day walker, past the new-career set-up, with no career screen pending.
 	internal static gamewalker Walker() {
 		gamewalker.activatewelcome = 1;
