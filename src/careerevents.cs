@@ -360,6 +360,7 @@ public class careerevents : MonoBehaviour
                 this.topictext.text = "Lets hope we can end " + opponentlag + "\nhot streak, they look superb";
                 this.answer1.text = opponentplayer + " seems to be their carry";
                 this.answer2.text = "We have a better " + opponentclass;
+                topicnumber = 192;
             }
             if (num3 == 10)
             {
@@ -759,6 +760,7 @@ public class careerevents : MonoBehaviour
                 this.topictext.text = "Lets hope we can end " + opponentlag + "\nhot streak, they look superb";
                 this.answer1.text = opponentplayer + " seems to be their strongest player";
                 this.answer2.text = "We have a better " + opponentclass;
+                topicnumber = 192;
             }
             if (num3 == 10)
             {
