@@ -42,6 +42,9 @@ public class featherbox : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		coinAmmount = startCash;
+		if (!PlayerPrefs.HasKey("coins")) {
+			SetCoins(startCash);
+		}
 		LoadData();
 	}
 	

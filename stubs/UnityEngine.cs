@@ -234,6 +234,7 @@ namespace UnityEngine {
 
 		public static int GetInt(string key) { int v; return Ints.TryGetValue(key, out v) ? v : 0; }
 		public static void SetInt(string key, int value) { Ints[key] = value; }
+		public static bool HasKey(string key) { return Ints.ContainsKey(key); }
 		public static void DeleteAll() { Ints.Clear(); }
 
 		public static void Save() {
