@@ -891,8 +891,11 @@ public class fobaevent : MonoBehaviour
         {
             fobaeventtext.text = "Other Toplaner is nowhere to be seen" + "\n" + "Take advantage and start push lane hard?";
         }
-        // No branch here tests for 14, so drawing 14 (1 chance in 20) leaves the label showing its
-        // earlier text.
+        // Drawing 14 (1 chance in 20) gives a prompt about the missing opposing Toplaner.
+        if (randoma == 14)
+        {
+            fobaeventtext.text = "Other Toplaner is nowhere to be seen" + "\n" + "Warn your team in chat?";
+        }
         if (randoma == 15)
         {
             fobaeventtext.text = "You just escaped a gank and survived" + "\n" + "Stay in lane and risk a second jungle gank?";
