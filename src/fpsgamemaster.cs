@@ -262,6 +262,14 @@ public class fpsgamemaster : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Disabling the object ends the running coroutines, so the next enable starts a new match.
+	/// </summary>
+	void OnDisable()
+	{
+		rungamefps = 0;
+	}
+
+	/// <summary>
 	/// Steps the progress bar through 13 frames, one visible at a time, 0.23 s apart. That is 12
 	/// waits, about 2.76 s, which fits inside the 3 s round wait before the next restart. It plays
 	/// audioClip[0] at the end, so the array must not be empty.
@@ -1444,6 +1452,10 @@ void neutralpath()
 /// </summary>
 void eftermatch()
 {
+	if (gamemodes.gplay == 1) {
+		team1fobasum = team1rundor * fobapengar;
+		team2fobasum = team2rundor * fobapengar2;
+		}
 whowon();
 	spelare1rank = 0;
 	spelare2rank = 0;
