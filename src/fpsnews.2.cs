@@ -696,9 +696,9 @@ void teamtalks()
 	
 	}
 	
-	// This block covers league stages below 2. It ignores currentmojo and draws from one mixed
+	// This block covers league stages 2 and below. It ignores currentmojo and draws from one mixed
 	// pool of positive, negative and rival messages.
-	if (seasongames.ligaomgang < 2)
+	if (seasongames.ligaomgang <= 2)
 	{
 	
 	// 1 to 7, giving otherteam2 to otherteam8. otherteam1 is never picked by this roll.
