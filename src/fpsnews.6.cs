@@ -75,7 +75,7 @@ private void websitenews () {
 	if(seasongames.ligaomgang == 7){enemyteam = "" + fobaleague.fobateam8name;}
 		
 	// The mood-based texts are used only once ligaomgang is past 2. The lower branch further down
-	// covers values below 2.
+	// covers values up to and including 2.
 	if(seasongames.ligaomgang > 2){	
 	// The branch is chosen by currentmojo: 1 gives the confident texts, 2 the hopeful ones, and 3
 	// the worried ones. Any other value sets no text, so the pop-up keeps whatever text it showed
@@ -137,7 +137,7 @@ private void websitenews () {
 	}
 	}
 	
-	if(seasongames.ligaomgang < 2){
+	if(seasongames.ligaomgang <= 2){
 	
     // The range 1 to 16 gives 1 to 15, one value per early-season message. These texts mix rival
     // names from otherteam with the next opponent from enemyteam.
