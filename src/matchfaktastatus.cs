@@ -54,9 +54,9 @@ public class matchfaktastatus : MonoBehaviour {
     curmoralewe = Random.Range (1, 5);
    }
   }
-  // When ligaomgang is exactly 2, neither branch runs, so our morale and synergy keep their last
-  // values. The same happens for mojo values other than 1 to 3.
-  if (seasongames.ligaomgang < 2) {
+  // When ligaomgang is above 2 and mojo is outside 1 to 3, our morale and synergy keep their last
+  // values.
+  if (seasongames.ligaomgang <= 2) {
    cursynergywe = Random.Range (10, 21);
    curmoralewe = Random.Range (3, 10);
   }
