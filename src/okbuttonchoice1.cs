@@ -4,9 +4,19 @@ using System.Collections;
 public class okbuttonchoice1 : MonoBehaviour
 {
 	public GameObject Dialogpopup;
+	private bool closing = false;
+	
+	void OnDisable()
+	{
+		closing = false;
+	}
 	
 	void OnClick()
 	{
+		if(closing){
+			return;
+		}
+		closing = true;
 		// dialognews 1 grants gearprice and 2 charges gearcost; any other value leaves cash
 		// unchanged, but the popup still animates away.
 		if(gamewalker.dialognews==1){
@@ -25,6 +35,7 @@ public class okbuttonchoice1 : MonoBehaviour
 		yield return new WaitForSeconds(0.5f);
 		Instantiate(Resources.Load("Money"));
 		yield return new WaitForSeconds(5f);
+		closing = false;
 		Dialogpopup.SetActive(false);
 	}
 	
