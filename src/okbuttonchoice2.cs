@@ -4,9 +4,17 @@ using System.Collections;
 public class okbuttonchoice2 : MonoBehaviour
 {
 	public GameObject Dialogpopup;
+	private bool chosen = false;
+	
+	void OnDisable()
+	{
+		chosen = false;
+	}
 	
 	void OnClick()
 	{
+		if(chosen) return;
+		chosen = true;
 		// Same news codes as the cash choice, but here they move reflexes by 30 in either
 		// direction, with no floor or ceiling.
 		if(gamewalker.dialognews==1){
@@ -25,6 +33,7 @@ public class okbuttonchoice2 : MonoBehaviour
 		// five more seconds.
 		Instantiate(Resources.Load("Stat"));
 		yield return new WaitForSeconds(5f);
+		chosen = false;
 		Dialogpopup.SetActive(false);
 	}
 	
