@@ -34,7 +34,7 @@ public class reserveteamx : MonoBehaviour {
 		// everything that replaces it is inside that check.
 		staffcreserve.text = "YOU HAVE NO B-TEAM YET";
 		if (buyresearchA.progressA == 6) {
-			if (changereserves == 0) {
+			if (changereserves == 0 || financedice == 0) {
 				// Random.Range with int arguments leaves out the upper bound, so the starting
 				// league is 1 to 11, while the season moves below clamp it to 1 to 9.
 				reservliganr = UnityEngine.Random.Range(1, 12);
