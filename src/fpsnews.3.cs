@@ -18,9 +18,8 @@ public partial class fpsnews : MonoBehaviour {
 		otherteam6 = fobaleague.fobateam6name;
 		otherteam7 = fobaleague.fobateam7name;
 		otherteam8 = fobaleague.fobateam8name;
-		// Only values above 2 reach the currentmojo branches. Values below 2 use the block further
-		// down. When ligaomgang is exactly 2, neither block runs, and besluttext keeps whatever
-		// the previous call left in it.
+		// Only values above 2 reach the currentmojo branches. Values up to 2 use the block further
+		// down.
 		if(seasongames.ligaomgang>2){
 			// Each currentmojo value from 1 to 3 has its own event table. Any other value rolls
 			// nothing in this block.
@@ -305,8 +304,8 @@ public partial class fpsnews : MonoBehaviour {
 				}
 			}
 		}
-		// Runs when ligaomgang is below 2. This table uses besluttyp 16 to 20.
-		if(seasongames.ligaomgang<2){
+		// Runs when ligaomgang is 2 or below. This table uses besluttyp 16 to 20.
+		if(seasongames.ligaomgang<=2){
 			int trainingoption2;
 			trainingoption2 = Random.Range(1,19);
 
@@ -406,8 +405,6 @@ public partial class fpsnews : MonoBehaviour {
 	/// currentmojo branching follows the same layout as mmanagerdesk.
 	/// </summary>
 	void mstaffrapporter () {
-		// As above, a ligaomgang of exactly 2 matches neither block. In that case concerntyp and
-		// besluttext keep their earlier values.
 		if(seasongames.ligaomgang>2){
 			if(playertracker.currentmojo==1){
 				int trainingoption2;
@@ -504,8 +501,8 @@ public partial class fpsnews : MonoBehaviour {
 				}
 			}
 		}
-		// concerntyp 16 to 20 cover ligaomgang below 2. The texts match the currentmojo 2 table.
-		if(seasongames.ligaomgang<2){
+		// concerntyp 16 to 20 cover ligaomgang 2 and below. The texts match the currentmojo 2 table.
+		if(seasongames.ligaomgang<=2){
 			int trainingoption2;
 			trainingoption2 = Random.Range(1,6);
 			if(trainingoption2==1){

@@ -277,7 +277,7 @@ public partial class fpsnews : MonoBehaviour
 		}
 
 //new season messages
-		if (seasongames.ligaomgang < 2) 
+		if (seasongames.ligaomgang <= 2) 
 		{
 			// The topic sets match the mid-season branches for the same gplay value. Only the
 			// opening phrase differs.
