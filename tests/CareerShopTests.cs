@@ -165,6 +165,9 @@ public class CareerShopTests {
 		stat.Dialogpopup.SetActive(true);
 		Host.Click(money);
 		Host.Click(stat);
+		// A second click while the dialog slides away changes nothing more.
+		Host.Click(money);
+		Host.Click(stat);
 		Assert.Equal(cashafter, gamewalker.cash);
 		Assert.Equal(reflexesafter, playerstats.reflexes);
 		Host.Run(5);

@@ -109,6 +109,10 @@ public class LeagueTests {
 		gamesim2.winorloss = 0;
 		fpsgamemaster match = Host.Spawn<fpsgamemaster>(typeof(AudioSource));
 		Assert.Equal(fobaleague.fobateam4name, match.enemylag.text);
+		// Hidden mid-match and shown again, the match starts over and still ends.
+		Host.Run(10);
+		match.gameObject.SetActive(false);
+		match.gameObject.SetActive(true);
 		Host.Run(60);
 		Assert.False(match.continueknapp.activeSelf);
 		Host.Run(80);
@@ -135,6 +139,19 @@ public class LeagueTests {
 		Assert.Equal(!won, round.win2match1.activeSelf);
 		Host.Spawn<fobaleague>();
 		Assert.Equal(won ? 5 : 1, fobaleague.fobateam1rank);
+	}
+
+	// M4: in round 2 the prediction rolls our early-season morale and synergy.
+	[Fact]
+	public void PredictionRollsOurFormInRoundTwo() {
+		Host.Open(5, "Manager");
+		NewLeague("Wolves");
+		seasongames.ligaomgang = 2;
+		matchfaktastatus.curmoralewe = 0;
+		matchfaktastatus.cursynergywe = 0;
+		Host.Spawn<matchfaktastatus>();
+		Assert.InRange(matchfaktastatus.curmoralewe, 3, 9);
+		Assert.InRange(matchfaktastatus.cursynergywe, 10, 20);
 	}
 
 	// M4: in every round each team plays once, and the winner gets 3 points.

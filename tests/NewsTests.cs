@@ -71,6 +71,7 @@ public class NewsTests {
 	[InlineData(3, 1, 1)]
 	[InlineData(3, 3, 11)]
 	[InlineData(1, 2, 16)]
+	[InlineData(2, 2, 16)]
 	public void StaffReportSetsTheConcern(int omgang, int mojo, int first) {
 		fpsnews news = League(omgang, mojo);
 		managermaster.concerntyp = 0;
@@ -131,6 +132,7 @@ public class NewsTests {
 	[Theory]
 	[InlineData(3, 2)]
 	[InlineData(1, 1)]
+	[InlineData(2, 1)]
 	public void TeamTalksFillThePopup(int omgang, int mojo) {
 		fpsnews news = League(omgang, mojo);
 		Host.Send(news, "teamtalks");

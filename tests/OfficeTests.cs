@@ -471,6 +471,10 @@ public class OfficeTests {
 		Assert.Equal(2, reserveteamx.changereserves);
 		Assert.NotEqual("Financial status: Poor", reserve.financestatus.text);
 		Assert.InRange(int.Parse(reserve.reserveleague.text.Split('#')[1]), 1, 9);
+		// A panel made anew, as after loading a game, rolls its own league and finances.
+		reserve = Host.Spawn<reserveteamx>();
+		Assert.Equal("Financial status: Poor", reserve.financestatus.text);
+		Assert.InRange(int.Parse(reserve.reserveleague.text.Split('#')[1]), 1, 11);
 	}
 
 	// M17: each track shows only its next upgrade.
