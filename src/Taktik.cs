@@ -159,34 +159,34 @@ public class clagtactics : MonoBehaviour
                 clagtactics.teamcomp = Utils.RandomTeamcomp2();
                 // Random.Range with int bounds excludes the upper bound, so (1, 4) yields 1, 2 or
                 // 3 and every branch below can be hit.
-                int num = UnityEngine.Random.Range(1, 4);
-                if (num == 1)
+                int mentalityroll = UnityEngine.Random.Range(1, 4);
+                if (mentalityroll == 1)
                 {
                     clagtactics.mentality = "Balanced";
                 }
-                if (num == 2)
+                if (mentalityroll == 2)
                 {
                     clagtactics.mentality = "Defensive";
                 }
-                if (num == 3)
+                if (mentalityroll == 3)
                 {
                     clagtactics.mentality = "Aggressive";
                 }
                 // (1, 5) yields 1 to 4, one value for each of the four focus strings.
-                int num2 = UnityEngine.Random.Range(1, 5);
-                if (num2 == 1)
+                int focusroll = UnityEngine.Random.Range(1, 5);
+                if (focusroll == 1)
                 {
                     clagtactics.teamfocus = "Objectives";
                 }
-                if (num2 == 2)
+                if (focusroll == 2)
                 {
                     clagtactics.teamfocus = "Kills";
                 }
-                if (num2 == 3)
+                if (focusroll == 3)
                 {
                     clagtactics.teamfocus = "Farming";
                 }
-                if (num2 == 4)
+                if (focusroll == 4)
                 {
                     clagtactics.teamfocus = "Invade and siege";
                 }
@@ -194,47 +194,47 @@ public class clagtactics : MonoBehaviour
             // Game type 2 rolls three values: eco strategy, mentality and focus.
             if (gamemodes.careerplay == 2)
             {
-                int num = UnityEngine.Random.Range(1, 4);
-                if (num == 1)
+                int ecoroll = UnityEngine.Random.Range(1, 4);
+                if (ecoroll == 1)
                 {
                     clagtactics.teamcomp = "Full deagle";
                 }
-                if (num == 2)
+                if (ecoroll == 2)
                 {
                     clagtactics.teamcomp = "Save";
                 }
-                if (num == 3)
+                if (ecoroll == 3)
                 {
                     clagtactics.teamcomp = "Force buy";
                 }
-                int num2 = UnityEngine.Random.Range(1, 4);
-                if (num2 == 1)
+                int mentalityroll = UnityEngine.Random.Range(1, 4);
+                if (mentalityroll == 1)
                 {
                     clagtactics.mentality = "Balanced";
                 }
-                if (num2 == 2)
+                if (mentalityroll == 2)
                 {
                     clagtactics.mentality = "Defensive";
                 }
-                if (num2 == 3)
+                if (mentalityroll == 3)
                 {
                     clagtactics.mentality = "Aggressive";
                 }
-                int num3 = UnityEngine.Random.Range(1, 5);
-                if (num3 == 1)
+                int focusroll = UnityEngine.Random.Range(1, 5);
+                if (focusroll == 1)
                 {
                     clagtactics.teamfocus = "Rotations";
                 }
-                if (num3 == 2)
+                if (focusroll == 2)
                 {
                     clagtactics.teamfocus = "Counterattacks";
                 }
-                if (num3 == 3)
+                if (focusroll == 3)
                 {
                     clagtactics.teamfocus = "Objectives";
                 }
                 
-                if (num3 == 4)
+                if (focusroll == 4)
                 {
                     clagtactics.teamfocus = "Aimbattles";
                 }
@@ -309,80 +309,80 @@ public class clagtactics : MonoBehaviour
             if (gamemodes.careerplay == 1)
             {
                 clagtactics.teamcomp = Utils.RandomTeamcomp2();
-                int num = UnityEngine.Random.Range(1, 4);
-                if (num == 1)
+                int mentalityroll = UnityEngine.Random.Range(1, 4);
+                if (mentalityroll == 1)
                 {
                     clagtactics.mentality = "Balanced";
                 }
-                if (num == 2)
+                if (mentalityroll == 2)
                 {
                     clagtactics.mentality = "Defensive";
                 }
-                if (num == 3)
+                if (mentalityroll == 3)
                 {
                     clagtactics.mentality = "Aggressive";
                 }
-                int num2 = UnityEngine.Random.Range(1, 5);
-                if (num2 == 1)
+                int focusroll = UnityEngine.Random.Range(1, 5);
+                if (focusroll == 1)
                 {
                     clagtactics.teamfocus = "Objectives";
                 }
-                if (num2 == 2)
+                if (focusroll == 2)
                 {
                     clagtactics.teamfocus = "Kills";
                 }
-                if (num2 == 3)
+                if (focusroll == 3)
                 {
                     clagtactics.teamfocus = "Farming";
                 }
-                if (num2 == 4)
+                if (focusroll == 4)
                 {
                     clagtactics.teamfocus = "Invade and siege";
                 }
             }
             if (gamemodes.careerplay == 2)
             {
-                int num = UnityEngine.Random.Range(1, 4);
-                if (num == 1)
+                int ecoroll = UnityEngine.Random.Range(1, 4);
+                if (ecoroll == 1)
                 {
                     clagtactics.teamcomp = "Full deagle";
                 }
-                if (num == 2)
+                if (ecoroll == 2)
                 {
                     clagtactics.teamcomp = "Save";
                 }
-                if (num == 3)
+                if (ecoroll == 3)
                 {
                     clagtactics.teamcomp = "Force buy";
                 }
-                int num2 = UnityEngine.Random.Range(1, 4);
-                if (num2 == 1)
+                int mentalityroll = UnityEngine.Random.Range(1, 4);
+                if (mentalityroll == 1)
                 {
                     clagtactics.mentality = "Balanced";
                 }
-                if (num2 == 2)
+                if (mentalityroll == 2)
                 {
                     clagtactics.mentality = "Defensive";
                 }
-                if (num2 == 3)
+                if (mentalityroll == 3)
                 {
                     clagtactics.mentality = "Aggressive";
                 }
-                int num3 = UnityEngine.Random.Range(1, 5);
-                if (num3 == 1)
+                int focusroll = UnityEngine.Random.Range(1, 5);
+                if (focusroll == 1)
                 {
                     clagtactics.teamfocus = "Rotations";
                 }
-                if (num3 == 2)
+                if (focusroll == 2)
                 {
                     clagtactics.teamfocus = "Counterattacks";
                 }
-                if (num3 == 3)
+                if (focusroll == 3)
                 {
                     clagtactics.teamfocus = "Objectives";
                 }
                 
-                if (num3 == 4)
+                if (focusroll == 4)
                 {
                     clagtactics.teamfocus = "Aimbattles";
                 }
