@@ -73,36 +73,36 @@ public class createteamcareer : MonoBehaviour
 		career.lagsymbol = UnityEngine.Random.Range(1, 10);
 		clagkamrater.lagflaggan = 27;
 		// This gives 1 to 8, and each value has a name below, so clagnamn is always set.
-		int num = UnityEngine.Random.Range(1, 9);
-		if (num == 1)
+		int nameroll = UnityEngine.Random.Range(1, 9);
+		if (nameroll == 1)
 		{
 			career.clagnamn = "GSXUnited";
 		}
-		if (num == 2)
+		if (nameroll == 2)
 		{
 			career.clagnamn = "EsportUnitedB";
 		}
-		if (num == 3)
+		if (nameroll == 3)
 		{
 			career.clagnamn = "TeamXRed";
 		}
-		if (num == 4)
+		if (nameroll == 4)
 		{
 			career.clagnamn = "EpsilonX9";
 		}
-		if (num == 5)
+		if (nameroll == 5)
 		{
 			career.clagnamn = "PentaEsports";
 		}
-		if (num == 6)
+		if (nameroll == 6)
 		{
 			career.clagnamn = "CobraEsports";
 		}
-		if (num == 7)
+		if (nameroll == 7)
 		{
 			career.clagnamn = "InvictusGaming";
 		}
-		if (num == 8)
+		if (nameroll == 8)
 		{
 			career.clagnamn = "Phantoms";
 		}
@@ -247,64 +247,64 @@ public class createteamcareer : MonoBehaviour
 		// careerplay is 1 or 2.
 		if (gamemodes.careerplay == 1)
 		{
-			int num2 = UnityEngine.Random.Range(1, 8);
-			if (num2 == 1)
+			int midroll = UnityEngine.Random.Range(1, 8);
+			if (midroll == 1)
 			{
 				why1mid = "Aggressive ";
 			}
-			if (num2 == 2)
+			if (midroll == 2)
 			{
 				why1mid = "Defensive ";
 			}
-			if (num2 == 3)
+			if (midroll == 3)
 			{
 				why1mid = "Roaming ";
 			}
-			if (num2 == 4)
+			if (midroll == 4)
 			{
 				why1mid = "Confident ";
 			}
-			if (num2 == 5)
+			if (midroll == 5)
 			{
 				why1mid = "Teamcaptain ";
 			}
-			if (num2 == 6)
+			if (midroll == 6)
 			{
 				why1mid = "Consistent ";
 			}
-			if (num2 == 7)
+			if (midroll == 7)
 			{
 				why1mid = "Harrassing ";
 			}
 		}
 		if (gamemodes.careerplay == 2)
 		{
-			int num3 = UnityEngine.Random.Range(1, 8);
-			if (num3 == 1)
+			int midroll = UnityEngine.Random.Range(1, 8);
+			if (midroll == 1)
 			{
 				why1mid = "Aggressive ";
 			}
-			if (num3 == 2)
+			if (midroll == 2)
 			{
 				why1mid = "Defensive ";
 			}
-			if (num3 == 3)
+			if (midroll == 3)
 			{
 				why1mid = "Hybrid ";
 			}
-			if (num3 == 4)
+			if (midroll == 4)
 			{
 				why1mid = "Confident ";
 			}
-			if (num3 == 5)
+			if (midroll == 5)
 			{
 				why1mid = "Teamcaptain ";
 			}
-			if (num3 == 6)
+			if (midroll == 6)
 			{
 				why1mid = "Consistent ";
 			}
-			if (num3 == 7)
+			if (midroll == 7)
 			{
 				why1mid = "Offensive ";
 			}
@@ -556,101 +556,101 @@ public class createteamcareer : MonoBehaviour
 			career.ccontractsalary = salaryroll;
 		}
 		// Range(1, 25) gives 1 to 24. Each value has an opening, so why1start is always set.
-		int num = UnityEngine.Random.Range(1, 25);
-		if (num == 1)
+		int startroll = UnityEngine.Random.Range(1, 25);
+		if (startroll == 1)
 		{
 			why1start = "We are looking for ";
 		}
-		if (num == 2)
+		if (startroll == 2)
 		{
 			why1start = "We just kicked our last ";
 		}
-		if (num == 3)
+		if (startroll == 3)
 		{
 			why1start = "This team needs ";
 		}
-		if (num == 4)
+		if (startroll == 4)
 		{
 			why1start = "We heard you are ";
 		}
-		if (num == 5)
+		if (startroll == 5)
 		{
 			why1start = "We really need ";
 		}
-		if (num == 6)
+		if (startroll == 6)
 		{
 			why1start = "We have been looking for ";
 		}
-		if (num == 7)
+		if (startroll == 7)
 		{
 			why1start = "Your friend told us you are ";
 		}
-		if (num == 8)
+		if (startroll == 8)
 		{
 			why1start = "We have watched you play ";
 		}
-		if (num == 9)
+		if (startroll == 9)
 		{
 			why1start = "You seem to be ";
 		}
-		if (num == 10)
+		if (startroll == 10)
 		{
 			why1start = "We want you to play as ";
 		}
-		if (num == 11)
+		if (startroll == 11)
 		{
 			why1start = "We would like to recruit ";
 		}
-		if (num == 12)
+		if (startroll == 12)
 		{
 			why1start = "Would you like to play as ";
 		}
-		if (num == 13)
+		if (startroll == 13)
 		{
 			why1start = "We would like you to play ";
 		}
-		if (num == 14)
+		if (startroll == 14)
 		{
 			why1start = "We would like you to try ";
 		}
-		if (num == 15)
+		if (startroll == 15)
 		{
 			// This reads the team name set at the start of the method.
 			why1start = career.clagnamn + " are looking for ";
 		}
-		if (num == 16)
+		if (startroll == 16)
 		{
 			why1start = "This team could help you improve as ";
 		}
-		if (num == 17)
+		if (startroll == 17)
 		{
 			why1start = "Our scout tells us you should play ";
 		}
-		if (num == 18)
+		if (startroll == 18)
 		{
 			why1start = "You are needed in our lineup as ";
 		}
-		if (num == 19)
+		if (startroll == 19)
 		{
 			why1start = "For months we have been looking for ";
 		}
-		if (num == 20)
+		if (startroll == 20)
 		{
 			why1start = "We have realized that we miss ";
 		}
-		if (num == 21)
+		if (startroll == 21)
 		{
 			why1start = "Our tactics and playstyle needs ";
 		}
-		if (num == 22)
+		if (startroll == 22)
 		{
 			why1start = "You will be playing ";
 		}
-		if (num == 23)
+		if (startroll == 23)
 		{
 			why1start = "Your friend told us you play ";
 		}
-		if (num == 24)
+		if (startroll == 24)
 		{
 			// Every opening ends with a space, so the adjective that follows is joined without
 			// extra spacing.
@@ -658,64 +658,64 @@ public class createteamcareer : MonoBehaviour
 		}
 		if (gamemodes.careerplay == 1)
 		{
-			int num2 = UnityEngine.Random.Range(1, 8);
-			if (num2 == 1)
+			int midroll = UnityEngine.Random.Range(1, 8);
+			if (midroll == 1)
 			{
 				why1mid = "Aggressive ";
 			}
-			if (num2 == 2)
+			if (midroll == 2)
 			{
 				why1mid = "Defensive ";
 			}
-			if (num2 == 3)
+			if (midroll == 3)
 			{
 				why1mid = "Roaming ";
 			}
-			if (num2 == 4)
+			if (midroll == 4)
 			{
 				why1mid = "Confident ";
 			}
-			if (num2 == 5)
+			if (midroll == 5)
 			{
 				why1mid = "Teamcaptain ";
 			}
-			if (num2 == 6)
+			if (midroll == 6)
 			{
 				why1mid = "Consistent ";
 			}
-			if (num2 == 7)
+			if (midroll == 7)
 			{
 				why1mid = "Harrassing ";
 			}
 		}
 		if (gamemodes.careerplay == 2)
 		{
-			int num3 = UnityEngine.Random.Range(1, 8);
-			if (num3 == 1)
+			int midroll = UnityEngine.Random.Range(1, 8);
+			if (midroll == 1)
 			{
 				why1mid = "Aggressive ";
 			}
-			if (num3 == 2)
+			if (midroll == 2)
 			{
 				why1mid = "Defensive ";
 			}
-			if (num3 == 3)
+			if (midroll == 3)
 			{
 				why1mid = "Hybrid ";
 			}
-			if (num3 == 4)
+			if (midroll == 4)
 			{
 				why1mid = "Confident ";
 			}
-			if (num3 == 5)
+			if (midroll == 5)
 			{
 				why1mid = "Teamcaptain ";
 			}
-			if (num3 == 6)
+			if (midroll == 6)
 			{
 				why1mid = "Consistent ";
 			}
-			if (num3 == 7)
+			if (midroll == 7)
 			{
 				why1mid = "Offensive ";
 			}
@@ -724,128 +724,128 @@ public class createteamcareer : MonoBehaviour
 		// ",\n", so the role ends the first line and the closing goes on a new line.
 		if (gamemodes.careerplay == 1)
 		{
-			int num4 = UnityEngine.Random.Range(1, 32);
-			if (num4 == 1)
+			int endroll = UnityEngine.Random.Range(1, 32);
+			if (endroll == 1)
 			{
 				why1end = ",\nWe would like you to start practice with us today";
 			}
-			if (num4 == 2)
+			if (endroll == 2)
 			{
 				why1end = ",\nWe look forward to having you on the team";
 			}
-			if (num4 == 3)
+			if (endroll == 3)
 			{
 				why1end = ",\nWe look forward hearing your answer";
 			}
-			if (num4 == 4)
+			if (endroll == 4)
 			{
 				why1end = ",\nThis is what we can offer today";
 			}
-			if (num4 == 5)
+			if (endroll == 5)
 			{
 				why1end = ",\nWe would like to hear a decision tonight";
 			}
-			if (num4 == 6)
+			if (endroll == 6)
 			{
 				why1end = ",\nWe hope we can reach an agreement";
 			}
-			if (num4 == 7)
+			if (endroll == 7)
 			{
 				why1end = ",\nWe would be glad having you on our team";
 			}
-			if (num4 == 8)
+			if (endroll == 8)
 			{
 				why1end = ",\nWe have heard so much great things about you";
 			}
-			if (num4 == 9)
+			if (endroll == 9)
 			{
 				why1end = ",\nYou will be a great addition to our team";
 			}
-			if (num4 == 10)
+			if (endroll == 10)
 			{
 				why1end = ",\nWelcome to " + career.clagnamn;
 			}
-			if (num4 == 11)
+			if (endroll == 11)
 			{
 				why1end = ",\nWe think you will fit in here perfectly";
 			}
-			if (num4 == 12)
+			if (endroll == 12)
 			{
 				why1end = ",\nThis team could benefit your playstyle";
 			}
-			if (num4 == 13)
+			if (endroll == 13)
 			{
 				why1end = ",\nThis team will help you become a better player";
 			}
-			if (num4 == 14)
+			if (endroll == 14)
 			{
 				why1end = ",\nWe will help you take the next step in your career";
 			}
-			if (num4 == 15)
+			if (endroll == 15)
 			{
 				why1end = ",\nWe are going to climb the league system with you";
 			}
-			if (num4 == 16)
+			if (endroll == 16)
 			{
 				why1end = ",\nPlay with us and be greatly rewarded";
 			}
-			if (num4 == 17)
+			if (endroll == 17)
 			{
 				why1end = ",\nMaybe you can move in to our gaminghouse later";
 			}
-			if (num4 == 18)
+			if (endroll == 18)
 			{
 				why1end = ",\nThe others in the team are eager to meet you";
 			}
-			if (num4 == 19)
+			if (endroll == 19)
 			{
 				why1end = ",\nYou would not want to miss this chance";
 			}
-			if (num4 == 20)
+			if (endroll == 20)
 			{
 				why1end = ",\nWe are aiming to be the best in our league";
 			}
-			if (num4 == 21)
+			if (endroll == 21)
 			{
 				why1end = ",\nThis season we are sure we will win our league";
 			}
-			if (num4 == 22)
+			if (endroll == 22)
 			{
 				why1end = ",\nThere are only winners on our team";
 			}
-			if (num4 == 23)
+			if (endroll == 23)
 			{
 				why1end = ",\nWe think you have what it takes to play with us";
 			}
-			if (num4 == 24)
+			if (endroll == 24)
 			{
 				why1end = ",\nWe expect you to play at our level";
 			}
-			if (num4 == 25)
+			if (endroll == 25)
 			{
 				why1end = ",\nWe think you are good enough for our team";
 			}
-			if (num4 == 26)
+			if (endroll == 26)
 			{
 				why1end = ",\nWe hope your playstyle suit our tactics";
 			}
-			if (num4 == 27)
+			if (endroll == 27)
 			{
 				why1end = ",\nWe demand you perform well in Pick Phase";
 			}
-			if (num4 == 28)
+			if (endroll == 28)
 			{
 				why1end = ",\nWe have a couple suggestions for you to improve";
 			}
-			if (num4 == 29)
+			if (endroll == 29)
 			{
 				why1end = ",\nYou must improve your Pick Phase";
 			}
-			if (num4 == 30)
+			if (endroll == 30)
 			{
 				why1end = ",\nYou need to learn a few more champions";
 			}
-			if (num4 == 31)
+			if (endroll == 31)
 			{
 				why1end = ",\nWe want everyone to have fun playing with us";
 			}
@@ -854,128 +854,128 @@ public class createteamcareer : MonoBehaviour
 		// lines.
 		if (gamemodes.careerplay == 2)
 		{
-			int num5 = UnityEngine.Random.Range(1, 32);
-			if (num5 == 1)
+			int endroll = UnityEngine.Random.Range(1, 32);
+			if (endroll == 1)
 			{
 				why1end = ",\nWe would like you to start practice with us today";
 			}
-			if (num5 == 2)
+			if (endroll == 2)
 			{
 				why1end = ",\nWe look forward to having you on the team";
 			}
-			if (num5 == 3)
+			if (endroll == 3)
 			{
 				why1end = ",\nWe look forward hearing your answer";
 			}
-			if (num5 == 4)
+			if (endroll == 4)
 			{
 				why1end = ",\nThis is what we can offer today";
 			}
-			if (num5 == 5)
+			if (endroll == 5)
 			{
 				why1end = ",\nWe would like to hear a decision tonight";
 			}
-			if (num5 == 6)
+			if (endroll == 6)
 			{
 				why1end = ",\nWe hope we can reach an agreement";
 			}
-			if (num5 == 7)
+			if (endroll == 7)
 			{
 				why1end = ",\nWe would be glad having you on our team";
 			}
-			if (num5 == 8)
+			if (endroll == 8)
 			{
 				why1end = ",\nWe have heard so much great things about you";
 			}
-			if (num5 == 9)
+			if (endroll == 9)
 			{
 				why1end = ",\nYou will be a great addition to our team";
 			}
-			if (num5 == 10)
+			if (endroll == 10)
 			{
 				why1end = ",\nWelcome to " + career.clagnamn;
 			}
-			if (num5 == 11)
+			if (endroll == 11)
 			{
 				why1end = ",\nWe think you will fit in here perfectly";
 			}
-			if (num5 == 12)
+			if (endroll == 12)
 			{
 				why1end = ",\nThis team could benefit your playstyle";
 			}
-			if (num5 == 13)
+			if (endroll == 13)
 			{
 				why1end = ",\nThis team will help you become a better player";
 			}
-			if (num5 == 14)
+			if (endroll == 14)
 			{
 				why1end = ",\nWe will help you take the next step in your career";
 			}
-			if (num5 == 15)
+			if (endroll == 15)
 			{
 				why1end = ",\nWe are going to climb the league system with you";
 			}
-			if (num5 == 16)
+			if (endroll == 16)
 			{
 				why1end = ",\nPlay with us and be greatly rewarded";
 			}
-			if (num5 == 17)
+			if (endroll == 17)
 			{
 				why1end = ",\nMaybe you can move in to our gaminghouse later";
 			}
-			if (num5 == 18)
+			if (endroll == 18)
 			{
 				why1end = ",\nThe others in the team are eager to meet you";
 			}
-			if (num5 == 19)
+			if (endroll == 19)
 			{
 				why1end = ",\nYou would not want to miss this chance";
 			}
-			if (num5 == 20)
+			if (endroll == 20)
 			{
 				why1end = ",\nWe are aiming to be the best in our league";
 			}
-			if (num5 == 21)
+			if (endroll == 21)
 			{
 				why1end = ",\nThis season we are sure we will win our league";
 			}
-			if (num5 == 22)
+			if (endroll == 22)
 			{
 				why1end = ",\nThere are only winners on our team";
 			}
-			if (num5 == 23)
+			if (endroll == 23)
 			{
 				why1end = ",\nWe think you have what it takes to play with us";
 			}
-			if (num5 == 24)
+			if (endroll == 24)
 			{
 				why1end = ",\nWe expect you to play at our level";
 			}
-			if (num5 == 25)
+			if (endroll == 25)
 			{
 				why1end = ",\nWe think you are good enough for our team";
 			}
-			if (num5 == 26)
+			if (endroll == 26)
 			{
 				why1end = ",\nWe hope your playstyle suit our tactics";
 			}
-			if (num5 == 27)
+			if (endroll == 27)
 			{
 				why1end = ",\nWe demand you perform well in pistolrounds";
 			}
-			if (num5 == 28)
+			if (endroll == 28)
 			{
 				why1end = ",\nWe have a couple suggestions for you to improve";
 			}
-			if (num5 == 29)
+			if (endroll == 29)
 			{
 				why1end = ",\nYou must improve your AWP skill";
 			}
-			if (num5 == 30)
+			if (endroll == 30)
 			{
 				why1end = ",\nYou need to learn to use grenades better";
 			}
-			if (num5 == 31)
+			if (endroll == 31)
 			{
 				why1end = ",\nWe want everyone to have fun playing with us";
 			}
