@@ -980,7 +980,14 @@ void innanrundan()
 	
 	fixaspelarstatsc ();
 
-	// Only mode 1 shows money. For example, 5 rounds × 2000 = 10000 against 4 × 2016 = 8064.
+	fobasumma ();
+}
+
+/// <summary>
+/// Only mode 1 shows money. For example, 5 rounds × 2000 = 10000 against 4 × 2016 = 8064.
+/// </summary>
+void fobasumma()
+{
 	if (gamemodes.gplay == 1) {
 		team1fobasum = team1rundor * fobapengar;
 		team2fobasum = team2rundor * fobapengar2;
@@ -1452,10 +1459,7 @@ void neutralpath()
 /// </summary>
 void eftermatch()
 {
-	if (gamemodes.gplay == 1) {
-		team1fobasum = team1rundor * fobapengar;
-		team2fobasum = team2rundor * fobapengar2;
-		}
+	fobasumma ();
 whowon();
 	spelare1rank = 0;
 	spelare2rank = 0;
