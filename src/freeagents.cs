@@ -133,9 +133,8 @@ public class freeagents : MonoBehaviour {
 	/// </summary>
 	void newfreeagents()
 		{
-			// Random.Range with ints excludes the maximum, so fapicker is 1 to 12. No case handles
-			// 9, so that roll fills nothing.
-			int fapicker = Random.Range(1,13); 
+			// Random.Range with ints excludes the maximum, so fapicker is 1 to 11, one case each.
+			int fapicker = Random.Range(1,12); 
 
 				if(fapicker == 1)
 				{
@@ -289,7 +288,7 @@ public class freeagents : MonoBehaviour {
 			}
 			// Slots that several cases share, such as 10, 2 and 8, get values only from the case
 			// that was actually rolled.
-			if(fapicker == 10)
+			if(fapicker == 9)
 			{
 				fanamn8 = Nicknames.NickName();
 				fanamn2 = Nicknames.NickName();
@@ -316,7 +315,7 @@ public class freeagents : MonoBehaviour {
 				fapic10 = Random.Range(1,39);
 
 			}
-			if(fapicker == 11)
+			if(fapicker == 10)
 			{
 				fanamn6 = Nicknames.NickName();
 				fanamn3 = Nicknames.NickName();
@@ -336,7 +335,7 @@ public class freeagents : MonoBehaviour {
 				fapic3 = Random.Range(1,39);
 
 			}
-			if(fapicker == 12)
+			if(fapicker == 11)
 			{
 				fanamn7 = Nicknames.NickName();
 				fanamn10 = Nicknames.NickName();

@@ -237,21 +237,25 @@ public class RecruitTests {
 		Assert.NotEqual("", signed.playerresponse.text);
 	}
 
-	// M3: every agent the list names has a class, skill, badge, flag and portrait, whichever case is rolled.
+	// M3: every roll names at least one agent, and every agent the list names has a class, skill,
+	// badge, flag and portrait, whichever case is rolled.
 	[Fact]
 	public void EveryListedAgentIsComplete() {
 		Host.Open(5, "TeamManager");
 		for (int seed = 0; seed < 40; seed++) {
 			Random.InitState(seed);
 			NewList();
+			int listed = 0;
 			for (int n = 1; n <= 10; n++) {
 				if (Slots.Get<freeagents>("fanamn" + n) == null) continue;
+				listed++;
 				Assert.InRange((int)Slots.Get<freeagents>("faclass" + n), 1, 5);
 				Assert.InRange((int)Slots.Get<freeagents>("faskillstat" + n), 50, 91);
 				Assert.InRange((int)Slots.Get<freeagents>("rankbadge" + n), 1, 19);
 				Assert.InRange((int)Slots.Get<freeagents>("faflag" + n), 1, 26);
 				Assert.InRange((int)Slots.Get<freeagents>("fapic" + n), 1, 38);
 			}
+			Assert.NotEqual(0, listed);
 		}
 	}
 
