@@ -166,18 +166,44 @@ public class LeagueTests {
 	public void EachRoundPairsEveryTeamOnce(int omgang) {
 		Host.Open(5, "Manager");
 		for (int seed = 0; seed < 8; seed++) {
-			UnityEngine.Random.InitState(seed);
-			NewLeague("Wolves");
-			gamesim2.winorloss = 1 + seed % 2;
-			seasongames.ligaomgang = omgang;
-			seasongames.triggerplay = 1;
-			Host.Spawn<seasongames>();
-			Host.Frame();
+			PlayRound(omgang, seed);
 			Assert.Equal(new[] { 1, 1, 1, 1, 1, 1, 1, 1 }, Games());
 			Assert.Equal(12, System.Linq.Enumerable.Sum(Points()));
 			Assert.Equal(fobaleague.fobateam3wins * 3, fobaleague.fobateam3points);
 			Assert.Equal(seed % 2 == 1 ? 3 : 0, fobaleague.fobateam1points);
 		}
+	}
+
+	static void PlayRound(int omgang, int seed) {
+		UnityEngine.Random.InitState(seed);
+		NewLeague("Wolves");
+		gamesim2.winorloss = 1 + seed % 2;
+		seasongames.ligaomgang = omgang;
+		seasongames.triggerplay = 1;
+		Host.Spawn<seasongames>();
+		Host.Frame();
+	}
+
+	// M4: over the seven rounds each two teams meet once. Two teams met in a round when one of them
+	// won and the other lost on every roll.
+	[Fact]
+	public void SeasonPairsEachTwoTeamsOnce() {
+		Host.Open(5, "Manager");
+		var met = new System.Collections.Generic.HashSet<int>();
+		for (int omgang = 1; omgang <= 7; omgang++) {
+			var won = new bool[16, 8];
+			for (int seed = 0; seed < 16; seed++) {
+				PlayRound(omgang, seed);
+				for (int t = 0; t < 8; t++) won[seed, t] = Points()[t] > 0;
+			}
+			for (int a = 0; a < 8; a++)
+				for (int b = a + 1; b < 8; b++) {
+					bool apart = true;
+					for (int seed = 0; seed < 16; seed++) apart &= won[seed, a] != won[seed, b];
+					if (apart) Assert.True(met.Add(a * 8 + b), "teams " + (a + 1) + " and " + (b + 1) + " meet again in round " + omgang);
+				}
+		}
+		Assert.Equal(28, met.Count);
 	}
 
 	// M4 and M5: the league is made once and ranked by careerligan's rule: 7 is first, a tie goes to
